@@ -5,7 +5,7 @@ using Xunit;
 
 public class ClientTests
 {
-    // Starts a part through its own Client.Main, with one Enter waiting on the console.
+    // Starts a program through its own Client.Main, with one Enter waiting on the console.
     static string Run(Assembly program)
     {
         var output = new StringWriter();
